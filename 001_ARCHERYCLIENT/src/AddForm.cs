@@ -8,8 +8,6 @@ using System.Windows.Forms;
 
 namespace ARCHERY_CLIENT
 {
-    public delegate void AddFormEventHander(object sender, int num_count);
-
     public partial class AddForm : Form
     {
 

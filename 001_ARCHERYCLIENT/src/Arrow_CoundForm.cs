@@ -1,8 +1,8 @@
 /*
  * Keypad dialog for choosing an arrow count for one side. The caller sets the side with
  * ControlPoint_LR, may call Set_Data to show that side's current count from Data, and subscribes
- * to Arrow_CoundFormt. Each digit button then raises the event, passing the side string as the
- * sender and the digit as the count, and closes the form. The OK button closes the form without
+ * to Arrow_CoundFormt. Each digit button then raises the event, passing the side string as its
+ * first argument and the digit as the count, and closes the form. The OK button closes the form without
  * raising anything.
  */
 using System;
@@ -10,8 +10,6 @@ using System.Windows.Forms;
 
 namespace ARCHERY_CLIENT
 {
-    public delegate void Arrow_CoundFormtHander(object sender, int num_count);
-
     public partial class Arrow_CoundForm : Form
     {
 
@@ -33,7 +31,7 @@ namespace ARCHERY_CLIENT
         }
 
         /// <summary>
-        /// Passes the side string as the sender, so a handler tells left from right by comparing it
+        /// Passes the side string as the first argument, so a handler tells left from right by comparing it
         /// to "LEFT" or "RIGHT".
         /// </summary>
         private void Text_Notyfi(string e, int num_count)

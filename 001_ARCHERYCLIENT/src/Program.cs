@@ -1,0 +1,23 @@
+/*
+ * Starts the Windows Forms app on an STA thread with visual styles, and runs Form1 until it
+ * closes.
+ */
+using System;
+using System.Windows.Forms;
+
+namespace ARCHERY_CLIENT
+{
+    static class Program
+    {
+        /// <summary>
+        /// 해당 응용 프로그램의 주 진입점입니다.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+    }
+}

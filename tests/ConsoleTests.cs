@@ -15,6 +15,13 @@ namespace Tests
     {
         public static readonly C.Form1 Form = Start();
         public static readonly string StartLog = Log;
+        public static readonly string ServerStartLog = ServerLog();
+
+        static string ServerLog()
+        {
+            Server.WaitLog("02 71 ");   // the last of the frames it sends at start
+            return Server.Log;
+        }
 
         static C.Form1 Start()
         {
@@ -92,8 +99,8 @@ namespace Tests
             Assert.Equal("127.0.0.2", Client.Text("textBox_IP"));
             Assert.Contains("PORT: 5000   Conneted", Client.StartLog);
             Assert.Equal(Color.Blue, Client.Dot);
-            Server.WaitLog("Recever-02 72 ");   // the name frames it sends at start
-            Server.WaitLog("Recever-02 71 ");
+            Assert.Contains(":Connected", Client.ServerStartLog);
+            Assert.Contains("02 72 ", Client.ServerStartLog);   // the frames it sends at start
         }
 
         [Fact]

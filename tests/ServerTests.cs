@@ -18,6 +18,7 @@ namespace Tests
     {
         public static readonly Form1 Form = Start();
         public static readonly string StartLog = Log;
+        public static bool StartShowsLogo;
 
         public static Form1 Start()
         {
@@ -26,7 +27,16 @@ namespace Tests
             Data.cbComPort_Speed = Data.cbComPort_Buzzer = Data.cbComPort_Wind = "";
             Data.cbBaudRate_Speed = Data.cbBaudRate_Buzzer = Data.cbBaudRate_Wind = "9600";
             new RegistryClass().Set_REG("DVI_SEVER");
-            return Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
+            // the UI thread must not touch this type's statics while it is being initialized
+            var started = Ui.Run(() =>
+            {
+                var f = new Form1();
+                f.Show();
+                var d = Ui.Get<DiasplyForm>(f, "_DiasplyForm");
+                return Tuple.Create(f, d.time_Display_L1.pictureBox_LOGO.Visible && !d.time_Display_R1.label_TIME.Visible);
+            });
+            StartShowsLogo = started.Item2;
+            return started.Item1;
         }
 
         public static DiasplyForm Display { get { return Ui.Get<DiasplyForm>(Form, "_DiasplyForm"); } }
@@ -72,7 +82,7 @@ namespace Tests
             Assert.StartsWith("Manager (ver:", Ui.Run(() => Server.Form.Text));
             Assert.Equal(new Point(30, 40), Ui.Run(() => display.Location));
             Assert.Contains("PORT: 5000  접속 대기중", Server.StartLog);
-            Assert.True(Ui.Run(() => display.time_Display_L1.pictureBox_LOGO.Visible && !display.time_Display_R1.label_TIME.Visible));
+            Assert.True(Server.StartShowsLogo);
         }
 
         [Fact]

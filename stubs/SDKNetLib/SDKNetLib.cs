@@ -168,7 +168,14 @@ namespace SDKNetLib.Impl
                 Close();
                 return;
             }
-            OnReceive?.Invoke(this, new AsyncSocketReceiveEventArgs(buffer, size));
+            try
+            {
+                OnReceive?.Invoke(this, new AsyncSocketReceiveEventArgs(buffer, size));
+            }
+            catch (Exception ex)
+            {
+                Error(ex);   // a failing handler does not end the connection
+            }
             Receive();
         }
 

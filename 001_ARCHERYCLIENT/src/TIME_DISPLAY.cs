@@ -81,6 +81,7 @@ namespace ARCHERY_CLIENT
         {
             if (IVOKE(Stop)) return;
             All_Stop();
+            // Form1 names its clocks timE_DISPLAY_LEFT and timE_DISPLAY_RIGHT
             if (Name.EndsWith("LEFT"))
                 Data.Continew_time_L = count;
             else

@@ -31,13 +31,8 @@ namespace Tests
 
         static void ServerShows(string side, string score, string tot, string pts)
         {
-            Ui.WaitFor(() =>
-            {
-                DVI_SEVER.Game_L g = side == "LEFT" ? D.game_L1 : null;
-                Label[] labels = g != null ? new[] { g.label_SCORE_POINT, g.label_TOT_POINT, g.label_PTS_POINT }
-                    : new[] { D.game_R1.label_SCORE_POINT, D.game_R1.label_TOT_POINT, D.game_R1.label_PTS_POINT };
-                return labels.Select(l => l.Text).SequenceEqual(new[] { score, tot, pts });
-            });
+            UserControl game = side == "LEFT" ? (UserControl)D.game_L1 : D.game_R1;
+            Ui.WaitFor(() => new[] { "label_SCORE_POINT", "label_TOT_POINT", "label_PTS_POINT" }.Select(l => Ui.Text(game, l)).SequenceEqual(new[] { score, tot, pts }));
         }
 
         [Fact]

@@ -34,6 +34,11 @@ namespace ARCHERY_CLIENT
             get { return LEFT ? Data.LEFT_GAME_COUNT : Data.RIGHT_GAME_COUNT; }
             set { if (LEFT) Data.LEFT_GAME_COUNT = value; else Data.RIGHT_GAME_COUNT = value; }
         }
+        private int ARROW_COUNT
+        {
+            get { return LEFT ? Data.LEFT_ARROW_COUNT : Data.RIGHT_ARROW_COUNT; }
+            set { if (LEFT) Data.LEFT_ARROW_COUNT = value; else Data.RIGHT_ARROW_COUNT = value; }
+        }
         private int TOTAL
         {
             get { return LEFT ? Data.LEFT_TOTAL : Data.RIGHT_TOTAL; }
@@ -61,7 +66,7 @@ namespace ARCHERY_CLIENT
 
         public void Game_Set(int num)
         {
-            if (LEFT) Data.LEFT_ARROW_COUNT = num; else Data.RIGHT_ARROW_COUNT = num;
+            ARROW_COUNT = num;
             Next_Game();
         }
 
@@ -101,7 +106,7 @@ namespace ARCHERY_CLIENT
 
         private void Point(string point)
         {
-            if (GAME_COUNT >= (LEFT ? Data.LEFT_ARROW_COUNT : Data.RIGHT_ARROW_COUNT))
+            if (GAME_COUNT >= ARROW_COUNT)
                 return;
             arrows.Add(point);
             GAME_COUNT++;
@@ -134,7 +139,7 @@ namespace ARCHERY_CLIENT
             if (this.InvokeRequired)
                 this.Invoke(new Action(Group_OverTime_IVOKE));
             else
-                while (GAME_COUNT < (LEFT ? Data.LEFT_ARROW_COUNT : Data.RIGHT_ARROW_COUNT))
+                while (GAME_COUNT < ARROW_COUNT)
                     Point("M");
         }
 

@@ -5,13 +5,17 @@ using Xunit;
 
 namespace Tests
 {
-    public class ClockTests : System.IDisposable
+    /// <summary>For tests that press START: no clock runs on into the next test.</summary>
+    public abstract class StopsClocks : System.IDisposable
     {
         public void Dispose()
         {
-            Ui.Call(Client.Form, "All_Stop");   // no clock runs on into the next test
+            Ui.Call(Client.Form, "All_Stop");
         }
+    }
 
+    public class ClockTests : StopsClocks
+    {
         static DVI_SEVER.DiasplyForm D { get { return Server.Display; } }
 
         [Fact]

@@ -172,10 +172,12 @@ namespace Tests
         public void Screen_choice_shows_the_clock_or_the_logo_on_the_server()
         {
             ComboBox choice = Client.Get<ComboBox>("comboBox_Ch_gane");
-            Ui.Run(() => choice.SelectedItem = "경기표출");
-            Ui.WaitFor(() => D.time_Display_L1.label_TIME.Visible && !D.time_Display_R1.pictureBox_LOGO.Visible);
-            Ui.Run(() => choice.SelectedItem = "로고표출");
-            Ui.WaitFor(() => !D.time_Display_L1.label_TIME.Visible && D.time_Display_R1.pictureBox_LOGO.Visible);
+            for (int i = 0; i < 2; i++)   // always the other item, so that each choice is sent
+            {
+                bool clock = Ui.Run(() => (string)choice.SelectedItem != "경기표출");
+                Ui.Run(() => choice.SelectedItem = clock ? "경기표출" : "로고표출");
+                Ui.WaitFor(() => D.time_Display_L1.label_TIME.Visible == clock && D.time_Display_R1.pictureBox_LOGO.Visible != clock);
+            }
         }
 
         [Fact]

@@ -6,7 +6,7 @@ using C = ARCHERY_CLIENT;
 
 namespace Tests
 {
-    public class ScorePadTests
+    public class ScorePadTests : StopsClocks
     {
         static DVI_SEVER.DiasplyForm D { get { return Server.Display; } }
 

@@ -48,6 +48,16 @@ namespace Tests
 
         public static int Count(string text) { return Regex.Matches(Log, Regex.Escape(text)).Count; }
 
+        /// <summary>
+        /// Waits until the server has received nothing for 300 ms: its connections share one receive
+        /// buffer, so frames from a test must not come while the console's are being read.
+        /// </summary>
+        public static void Settle()
+        {
+            string log;
+            do { log = Log; Thread.Sleep(300); } while (Log != log);
+        }
+
         public static void WaitLog(string text, int times = 1, int ms = 5000)
         {
             Ui.WaitFor(() => Count(text) >= times, ms);
@@ -67,6 +77,7 @@ namespace Tests
 
         static void Send(params byte[][] frames)
         {
+            Server.Settle();
             using (var tcp = new TcpClient("127.0.0.1", 5000))
                 foreach (byte[] frame in frames)
                 {
@@ -108,6 +119,8 @@ namespace Tests
         public void Frames_change_the_display()
         {
             DiasplyForm d = Server.Display;
+            Send(Frame(0x77, "END"));   // not Shoot-Off yet, so that waiting for it waits for the frames
+            Ui.WaitFor(() => d.game_R1.label_PTS.Text == "END");
             Send(Frame(0x70, "15 20 Color [Red]           Color [Green]         "),
                  Frame(0x71, "홍길동      대한민국    "),
                  Frame(0x72, "Kim         KOR         "),
@@ -202,9 +215,8 @@ namespace Tests
             try
             {
                 Assert.Equal("5017", Registry.CurrentUser.OpenSubKey("DVI_SEVER").GetValue("Port"));
-                Form1 next = Ui.Run(() => { new RegistryClass().Get_REG("DVI_SEVER"); var f = new Form1(); f.Show(); return f; });
-                Assert.Contains("PORT: 5017  접속 대기중", Ui.Text(next, "text_Log"));
-                Ui.Run(() => { Ui.Get<SDKNetLib.IAsyncSocketServer>(next, "SEVER").Close(); next.Close(); });
+                // the next start in a process of its own: Form1 keeps its serial links in statics
+                Assert.True(Ui.Ends("DVI_SEVER", "if (f.Controls.Find(\"text_Log\", true)[0].Text.Contains(\"PORT: 5017  접속 대기중\")) System.Environment.Exit(0);"));
             }
             finally
             {

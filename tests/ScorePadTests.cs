@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -66,16 +67,24 @@ namespace Tests
         }
 
         [Fact]
-        public void Modify_enables_next_set_lets_the_end_be_entered_again_and_modify_end_disables_it()
+        public void Modify_disables_next_set_and_the_end_entered_again_keeps_the_turn_then_modify_end_enables_next_set()
         {
-            Client.NewGame();
-            Client.Key("RIGHT", "9", "9", "9");
-            Ui.Run(() => Pad("RIGHT", "button_Modify").PerformClick());
-            Assert.True(Ui.Run(() => Client.Get<Button>("button_Next_Set").Enabled) && C.Data.MODYFI_Right);
-            Client.Key("RIGHT", "8");
-            Assert.Equal("8", Client.Score("RIGHT", "label_SCORE_POINT"));
-            Ui.Run(() => Pad("RIGHT", "button_Modify").PerformClick());
-            Assert.False(Ui.Run(() => Client.Get<Button>("button_Next_Set").Enabled) || C.Data.MODYFI_Right);
+            Client.NewGame(redy: 1, time: 30);
+            Ui.Run(() => Client.Get<RadioButton>("radioButton_Option_1").Checked = true);
+            Ui.Click(Client.Form, "button_Start");
+            Ui.WaitFor(() => Client.Light("LEFT") == Color.Green);
+            Client.Key("LEFT", "9");
+            Ui.WaitFor(() => Client.Light("RIGHT") == Color.Green && Client.Time("RIGHT") == "29");
+            Ui.Run(() => Pad("LEFT", "button_Modify").PerformClick());
+            Assert.False(Ui.Run(() => Client.Get<Button>("button_Next_Set").Enabled));
+            Client.Key("LEFT", "X", "10");
+            Ui.Run(() => Pad("LEFT", "button_Modify").PerformClick());
+            Assert.True(Ui.Run(() => Client.Get<Button>("button_Next_Set").Enabled));
+            Assert.Equal(new object[] { "→", Color.Green, Color.Red, "X 10", "20" }, new object[] { Client.Text("label_D_display"), Client.Light("RIGHT"), Client.Light("LEFT"), Client.Score("LEFT", "label_SCORE_POINT"), Client.Score("LEFT", "label_TOT_POINT") });
+            Assert.NotEqual("30", Client.Time("RIGHT"));
+            ServerShows("LEFT", "X 10", "20", "0");
+            Ui.Click(Client.Form, "button_Next_Set");
+            Assert.Equal(new[] { "2", "0", "2" }, Points());
         }
 
         [Fact]

@@ -3,8 +3,9 @@
  * Keys X, 10 to 1 and M enter the end's arrows until Data.{side}_ARROW_COUNT are in; each arrow is
  * reported with ControlPointEvent as "점수" (the end's arrows), "토탈" (the set's total in recurve,
  * the match total in compound) and "NEXT_COLOR". The player button reports "선수이름" and "국가"
- * from AddForm; the modify button reports the side with "수정" or "수정 종료", and while it is on the
- * end's arrows are entered again. The _IVOKE methods record misses and may be called from any thread.
+ * from AddForm; the modify button reports the side with the state it goes to, "수정 종료" (on) or
+ * "수정" (off), and while it is on the end's arrows are entered again without "NEXT_COLOR".
+ * The _IVOKE methods record misses and may be called from any thread.
  */
 using System;
 using System.Collections.Generic;
@@ -112,7 +113,8 @@ namespace ARCHERY_CLIENT
             GAME_COUNT++;
             TOTAL += point == "X" ? 10 : point == "M" ? 0 : Convert.ToInt32(point);
             Send_Point();
-            Text_Notyfi("NEXT_COLOR", GAME_COUNT.ToString());
+            if (!(LEFT ? Data.MODYFI_Left : Data.MODYFI_Right))
+                Text_Notyfi("NEXT_COLOR", GAME_COUNT.ToString());
         }
 
         private void button_Point_Click(object sender, EventArgs e)
@@ -167,8 +169,8 @@ namespace ARCHERY_CLIENT
             if (LEFT) Data.MODYFI_Left = modyfi; else Data.MODYFI_Right = modyfi;
             if (modyfi)
                 Next_Game();
-            Text_Notyfi(LR, button_Modify.Text);
             button_Modify.Text = modyfi ? "수정 종료" : "수정";
+            Text_Notyfi(LR, button_Modify.Text);
         }
 
         private void InitializeComponent()

@@ -45,6 +45,11 @@ namespace ARCHERY_CLIENT
             get { return LEFT ? Data.LEFT_TOTAL : Data.RIGHT_TOTAL; }
             set { if (LEFT) Data.LEFT_TOTAL = value; else Data.RIGHT_TOTAL = value; }
         }
+        private bool MODYFI
+        {
+            get { return LEFT ? Data.MODYFI_Left : Data.MODYFI_Right; }
+            set { if (LEFT) Data.MODYFI_Left = value; else Data.MODYFI_Right = value; }
+        }
         private int[] SETPOINT { get { return LEFT ? Data.LEFT_SETPOINT : Data.RIGHT_SETPOINT; } }
 
         private void Text_Notyfi(string e, string value)
@@ -113,7 +118,7 @@ namespace ARCHERY_CLIENT
             GAME_COUNT++;
             TOTAL += point == "X" ? 10 : point == "M" ? 0 : Convert.ToInt32(point);
             Send_Point();
-            if (!(LEFT ? Data.MODYFI_Left : Data.MODYFI_Right))
+            if (!MODYFI)
                 Text_Notyfi("NEXT_COLOR", GAME_COUNT.ToString());
         }
 
@@ -165,11 +170,10 @@ namespace ARCHERY_CLIENT
 
         private void button_Modify_Click(object sender, EventArgs e)
         {
-            bool modyfi = button_Modify.Text == "수정";
-            if (LEFT) Data.MODYFI_Left = modyfi; else Data.MODYFI_Right = modyfi;
-            if (modyfi)
+            MODYFI = button_Modify.Text == "수정";
+            if (MODYFI)
                 Next_Game();
-            button_Modify.Text = modyfi ? "수정 종료" : "수정";
+            button_Modify.Text = MODYFI ? "수정 종료" : "수정";
             Text_Notyfi(LR, button_Modify.Text);
         }
 

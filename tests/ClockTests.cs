@@ -65,6 +65,21 @@ namespace Tests
         }
 
         [Fact]
+        public void PASS_once_A_has_shot_the_end_that_B_started_runs_A_s_clock_with_3_buzzes()
+        {
+            Client.NewGame(redy: 1, time: 30);
+            Ui.Click(Client.Form, "button_D_Right");
+            Ui.Click(Client.Form, "button_Start");
+            Ui.WaitFor(() => Client.Light("RIGHT") == Color.Green);
+            Client.Key("LEFT", "9", "9", "9");
+            Server.ClearLog();
+            Ui.Click(Client.Form, "button_PS");
+            Assert.Equal(new[] { Color.Green, Color.Black }, new[] { Client.Light("LEFT"), Client.Light("RIGHT") });
+            Server.WaitLog("02 76 33 20 20 0D");   // buzzer count 3
+            Ui.WaitFor(() => Client.Time("LEFT") == "29");
+        }
+
+        [Fact]
         public void Auto_game_time_running_out_records_a_miss_and_hands_the_turn_over()
         {
             Client.NewGame(redy: 1, time: 2);

@@ -132,10 +132,9 @@ namespace Tests
             Assert.Equal(Color.Blue, Client.Dot);
             Assert.Equal("5000", Registry.CurrentUser.OpenSubKey("ARCHERY_CLIENT").GetValue("Port"));
 
-            string log = Client.Log;
             Ui.Run(() => Client.Get<TextBox>("textBox_PORT").Text = "50x0");
             Ui.Click(Client.Form, "button_TCP_Connected");
-            Assert.Equal(log, Client.Log);
+            Assert.EndsWith("Input string was not in a correct format.\n", Client.Log);
             Assert.Equal(Color.Blue, Client.Dot);
             Ui.Run(() => Client.Get<TextBox>("textBox_PORT").Text = "5000");
         }
@@ -196,6 +195,15 @@ namespace Tests
         public void Exit_asks_then_ends_the_program()
         {
             Assert.True(Ui.Ends("ARCHERY_CLIENT", "((Button)f.Controls.Find(\"button_Close\", true)[0]).PerformClick();"));
+        }
+
+        [Fact]
+        public void Started_from_another_folder_it_loads_itself_and_keeps_its_data_folders_beside_it()
+        {
+            string other = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName())).FullName;
+            Assert.True(Ui.Ends("ARCHERY_CLIENT", "if (f.Text.StartsWith(\"Manager (ver:\")) System.Environment.Exit(0);", other));
+            Assert.False(System.IO.Directory.Exists(System.IO.Path.Combine(other, "DATA")));
+            System.IO.Directory.Delete(other);
         }
 
         [Fact]

@@ -74,20 +74,20 @@ namespace Tests
 
         /// <summary>
         /// Makes the program's Form1 in a child process, as Main does, and runs code on it there:
-        /// true when that ends the process with exit code 0.
+        /// true when that ends the process with exit code 0. It runs in the output folder unless another is given.
         /// </summary>
-        public static bool Ends(string program, string code)
+        public static bool Ends(string program, string code, string workingDirectory = null)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory, script = System.IO.Path.Combine(dir, program + ".csx");
             System.IO.File.WriteAllText(script, "using System.Windows.Forms;\n"
                 // the binding redirect of the program's .exe.config, which this host does not read
-                + "System.AppDomain.CurrentDomain.AssemblyResolve += (s, e) => e.Name.StartsWith(\"System.Resources.Extensions\") ? System.Reflection.Assembly.LoadFrom(\"System.Resources.Extensions.dll\") : null;\n"
+                + "System.AppDomain.CurrentDomain.AssemblyResolve += (s, e) => e.Name.StartsWith(\"System.Resources.Extensions\") ? System.Reflection.Assembly.LoadFrom(\"" + System.IO.Path.Combine(dir, "System.Resources.Extensions.dll") + "\") : null;\n"
                 + "var f = new " + program + ".Form1(); f.Show();\n"
                 + "var yes = new Timer { Interval = 200 }; yes.Tick += (s, e) => { foreach (Form m in Application.OpenForms) if (m.GetType().Name == \"MessageBoxForm\") { m.DialogResult = DialogResult.Yes; break; } }; yes.Start();\n"
                 + code + "\nSystem.Console.WriteLine(\"not ended\");\n");
-            var start = new ProcessStartInfo("csharp", "-r:System.Windows.Forms.dll -r:" + program + ".exe " + script)
+            var start = new ProcessStartInfo("csharp", "-r:System.Windows.Forms.dll -r:" + System.IO.Path.Combine(dir, program + ".exe") + " " + script)
             {
-                WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true
+                WorkingDirectory = workingDirectory ?? dir, UseShellExecute = false, RedirectStandardOutput = true
             };
             using (Process p = Process.Start(start))
             {

@@ -32,7 +32,7 @@ namespace ARCHERY_CLIENT
         TIME_DISPLAY timE_DISPLAY_RIGHT;
         TIME_DISPLAY timE_DISPLAY_LEFT;
         Button button_Arrow;
-        string m_strProgramPath = System.Environment.CurrentDirectory;
+        string m_strProgramPath = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
         GroupBox groupBox1;
         Label label_ARROW_COUNTNUM;
         GroupBox groupBox2;
@@ -300,7 +300,7 @@ namespace ARCHERY_CLIENT
         {
             try
             {
-                if (!FillTreeView(List_treeView, m_strProgramPath + "\\DATA"))
+                if (FillTreeView(List_treeView, m_strProgramPath + "\\DATA"))
                 {
                     List_treeView.Nodes[0].Expand();
                     List_treeView.Nodes[1].Expand();
@@ -1019,42 +1019,42 @@ namespace ARCHERY_CLIENT
                     Data.REDY_BOOL = "REDY";
                     Shoot_off_PTS();
                     Redy();
+                }
 
-                    if (radioButton_comfound.Checked)
-                    {
+                if (radioButton_comfound.Checked)
+                {
 
-                    }
-                    else
+                }
+                else
+                {
+                    if (Data.LEFT_PTS >= 6)
                     {
-                        if (Data.LEFT_PTS >= 6)
-                        {
-                            button_Next_Set.Enabled = false;
-                            button_Start.Enabled = false;
-                            label_End.Text = "경기종료";
-                            timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                            timE_DISPLAY_RIGHT.SET(1000);
-                            timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                            timE_DISPLAY_LEFT.SET(1000);
-                            return;
-                        }
+                        button_Next_Set.Enabled = false;
+                        button_Start.Enabled = false;
+                        label_End.Text = "경기종료";
+                        timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
+                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
+                        timE_DISPLAY_LEFT.SET(1000);
+                        return;
                     }
-                    if (radioButton_comfound.Checked)
-                    {
+                }
+                if (radioButton_comfound.Checked)
+                {
 
-                    }
-                    else
+                }
+                else
+                {
+                    if (Data.RIGHT_PTS >= 6)
                     {
-                        if (Data.RIGHT_PTS >= 6)
-                        {
-                            button_Next_Set.Enabled = false;
-                            button_Start.Enabled = false;
-                            label_End.Text = "경기종료";
-                            timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                            timE_DISPLAY_RIGHT.SET(1000);
-                            timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                            timE_DISPLAY_LEFT.SET(1000);
-                            return;
-                        }
+                        button_Next_Set.Enabled = false;
+                        button_Start.Enabled = false;
+                        label_End.Text = "경기종료";
+                        timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
+                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
+                        timE_DISPLAY_LEFT.SET(1000);
+                        return;
                     }
                 }
             }
@@ -2132,7 +2132,7 @@ namespace ARCHERY_CLIENT
                 {
                     timE_DISPLAY_RIGHT.Stop();
 
-                    if (Data.GAME_NAME == "개인")
+                    if (Data.GAME_NAME == "개인전")
                     {
                         timE_DISPLAY_LEFT.SET(Convert.ToInt16(numericUpDown_Game_Time.Value));
                         timE_DISPLAY_RIGHT.SET_Display(Convert.ToInt32(numericUpDown_Game_Time.Value));
@@ -2384,7 +2384,7 @@ namespace ARCHERY_CLIENT
 
         private void Buzzer_Timer_Tick(object statInfo)
         {
-            Buzzer_count--;
+            Interlocked.Decrement(ref Buzzer_count);
             _BuzzerClass.Buzzer(8);
             if (Buzzer_count == 0)
             {
@@ -2440,8 +2440,9 @@ namespace ARCHERY_CLIENT
                 Delay(100);
                 client.Send(_OPCODE.Data_Send_SCORE(display_score_LEFT.label_SCORE_POINT.Text, display_score_LEFT.label_TOT_POINT.Text, display_score_LEFT.label_PTS_POINT.Text, "LEFT"));
             }
-            catch (Exception)
+            catch (Exception ee)
             {
+                LogMessage(ee.Message);
             }
 
         }

@@ -49,8 +49,8 @@ namespace Tests
         public static int Count(string text) { return Regex.Matches(Log, Regex.Escape(text)).Count; }
 
         /// <summary>
-        /// Waits until the server has received nothing for 300 ms: its connections share one receive
-        /// buffer, so frames from a test must not come while the console's are being read.
+        /// Waits until the server has received nothing for 300 ms, so that the console's frames, which
+        /// change the same display, are all read before a test's.
         /// </summary>
         public static void Settle()
         {
@@ -210,13 +210,13 @@ namespace Tests
         [Fact]
         public void Port_button_saves_the_port_for_the_next_start()
         {
-            Ui.Run(() => Ui.Get<TextBox>(Server.Form, "textBox_PORT").Text = "5017");
+            Ui.Run(() => Ui.Get<TextBox>(Server.Form, "textBox_PORT").Text = "50017");   // above 32767
             Ui.Click(Server.Form, "button_Ok");
             try
             {
-                Assert.Equal("5017", Registry.CurrentUser.OpenSubKey("DVI_SEVER").GetValue("Port"));
-                // the next start in a process of its own: Form1 keeps its serial links in statics
-                Assert.True(Ui.Ends("DVI_SEVER", "if (f.Controls.Find(\"text_Log\", true)[0].Text.Contains(\"PORT: 5017  접속 대기중\")) System.Environment.Exit(0);"));
+                Assert.Equal("50017", Registry.CurrentUser.OpenSubKey("DVI_SEVER").GetValue("Port"));
+                // the next start in a process of its own, from another folder: Form1 keeps its serial links in statics
+                Assert.True(Ui.Ends("DVI_SEVER", "if (f.Controls.Find(\"text_Log\", true)[0].Text.Contains(\"PORT: 50017  접속 대기중\")) System.Environment.Exit(0);", System.IO.Path.GetTempPath()));
             }
             finally
             {

@@ -43,7 +43,7 @@ namespace DVI_SEVER
        
         public void Buzzer_Timer_Tick(object statInfo)
         {
-            Buzzer_count--;
+            System.Threading.Interlocked.Decrement(ref Buzzer_count);
             if (Buzzer_count == -1)
             {
                 BuzzerData("OFF");
@@ -312,7 +312,7 @@ namespace DVI_SEVER
             {
                 // 서버 어댑터 생성
 
-                SEVER = new DefaultAsyncSocketServer(Convert.ToInt16(Data.Port));
+                SEVER = new DefaultAsyncSocketServer(Convert.ToInt32(Data.Port));
                 // 서버 접속 이벤트 핸들러 등록
                 SEVER.OnAccept += new AsyncSocketAcceptEventHandler(SEVER_OnAccept);
                 // 서버 접속 종료 핸들러 등록
@@ -368,28 +368,38 @@ namespace DVI_SEVER
         }
 
         byte[] m_RecvBuf = new byte[1024];
+        // 접속마다 따로 두는 수신 버퍼와 수신 위치: 두 접속의 바이트가 한 프레임에 섞이지 않게
+        System.Collections.Generic.Dictionary<object, byte[]> m_RecvBufs = new System.Collections.Generic.Dictionary<object, byte[]>();
+        System.Collections.Generic.Dictionary<object, short> m_Datacounts = new System.Collections.Generic.Dictionary<object, short>();
 
 
         private void SEVER_OnClientReceive(object sender, AsyncSocketReceiveEventArgs e)
         {
             LogMessage("Recever-" + ToHexString(e.ReceiveByte, e.ReceiveByteSize));
-            for (int i = 0; i < e.ReceiveByteSize; i++)
+            lock (m_RecvBufs)
             {
-                if (Datacount >= m_RecvBuf.Length)
-                    Datacount = 0;
-                m_RecvBuf[Datacount] = e.ReceiveByte[i];
-
-                if (m_RecvBuf[Datacount] == 0xD)
+                if (!m_RecvBufs.TryGetValue(sender, out m_RecvBuf))
+                    m_RecvBufs[sender] = m_RecvBuf = new byte[1024];
+                m_Datacounts.TryGetValue(sender, out Datacount);
+                for (int i = 0; i < e.ReceiveByteSize; i++)
                 {
-                    _OPCODE.Receve_Data(m_RecvBuf, Datacount + 1); ;
-                    Datacount = 0;
-                }
-                else
-                {
-                    Datacount++;
-                }
+                    if (Datacount >= m_RecvBuf.Length)
+                        Datacount = 0;
+                    m_RecvBuf[Datacount] = e.ReceiveByte[i];
+
+                    if (m_RecvBuf[Datacount] == 0xD)
+                    {
+                        _OPCODE.Receve_Data(m_RecvBuf, Datacount + 1); ;
+                        Datacount = 0;
+                    }
+                    else
+                    {
+                        Datacount++;
+                    }
 
 
+                }
+                m_Datacounts[sender] = Datacount;
             }
         }
 
@@ -416,13 +426,18 @@ namespace DVI_SEVER
 
         private void SEVER_OnClientClose(object sender, AsyncSocketConnectionEventArgs e)
         {
-            LogMessage(e.ClientSocket.ClientSocket.LocalEndPoint + " : Disconnected");
+            LogMessage(e.ClientSocket.ClientSocket.RemoteEndPoint + " : Disconnected");
+            lock (m_RecvBufs)
+            {
+                m_RecvBufs.Remove(sender);
+                m_Datacounts.Remove(sender);
+            }
         }
 
         private void SEVER_OnAccept(object sender, AsyncSocketAcceptEventArgs e)
         {
             ClientList = SEVER.ClientList;
-            LogMessage(ClientList[0].ClientSocket.LocalEndPoint + " :Connected");
+            LogMessage(ClientList[ClientList.Count - 1].ClientSocket.RemoteEndPoint + " :Connected");
 
         }
 

@@ -17,7 +17,7 @@ namespace DVI_SEVER
 
        
         System.Threading.Timer Buzzer_Timer;
-        string m_strProgramPath = Environment.CurrentDirectory;
+        string m_strProgramPath = System.IO.Path.GetDirectoryName(typeof(Form1).Assembly.Location);
         int Buzzer_count = 0;
         public Form1()
         {

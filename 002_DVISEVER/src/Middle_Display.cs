@@ -113,6 +113,8 @@ namespace DVI_SEVER
                     // angles clockwise on screen, so 90 turns the arrow a quarter turn clockwise
                     // from how the resource is drawn.
                     this.num = Data.Wind;
+                    this.Arrow_image.Dispose();
+                    this.opacity_image.Dispose();
                     this.Arrow_image = (System.Drawing.Image)Resources.ARROW;
                     this.opacity_image = this.Arrow_image;
                     this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF((float)(this.Arrow_image.Width / 2), (float)(this.Arrow_image.Height / 2)), Convert.ToSingle(this.num));
@@ -160,6 +162,7 @@ namespace DVI_SEVER
             graphics.RotateTransform(angle);
             graphics.TranslateTransform(-offset.X, -offset.Y);
             graphics.DrawImage(image, new PointF(0.0f, 0.0f));
+            graphics.Dispose();
             return bitmap1;
         }
 

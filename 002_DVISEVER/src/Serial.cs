@@ -38,7 +38,9 @@ namespace DVI_SEVER
         #region 소멸자
         public void Dispose()
         {            
-            // Only suppresses finalization; the port itself is closed through SPClose.
+            // Detaches the receive handler, closes the port, releases its handle and suppresses finalization.
+            m_SerialPort.DataReceived -= new SerialDataReceivedEventHandler(m_SerialPort_DataReceived);
+            m_SerialPort.Dispose();
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -192,7 +194,7 @@ namespace DVI_SEVER
                 else
                 {
                     //버퍼에 표기된 byte가 1 이상이면
-                    m_readCnt = m_SerialPort.Read(readBuffer, 0, m_SerialPort.BytesToRead); //데이터 읽기 
+                    m_readCnt = m_SerialPort.Read(readBuffer, 0, readBuffer.Length); //데이터 읽기 
                     m_recvByte = readBuffer[m_readCnt - 1]; //포트 버퍼.. 
                 }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -200,10 +201,10 @@ namespace Tests
         [Fact]
         public void Started_from_another_folder_it_loads_itself_and_keeps_its_data_folders_beside_it()
         {
-            string other = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName())).FullName;
+            string other = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             Assert.True(Ui.Ends("ARCHERY_CLIENT", "if (f.Text.StartsWith(\"Manager (ver:\")) System.Environment.Exit(0);", other));
-            Assert.False(System.IO.Directory.Exists(System.IO.Path.Combine(other, "DATA")));
-            System.IO.Directory.Delete(other);
+            Assert.False(Directory.Exists(Path.Combine(other, "DATA")));
+            Directory.Delete(other);
         }
 
         [Fact]

@@ -216,7 +216,7 @@ namespace Tests
             {
                 Assert.Equal("50017", Registry.CurrentUser.OpenSubKey("DVI_SEVER").GetValue("Port"));
                 // the next start in a process of its own, from another folder: Form1 keeps its serial links in statics
-                Assert.True(Ui.Ends("DVI_SEVER", "if (f.Controls.Find(\"text_Log\", true)[0].Text.Contains(\"PORT: 50017  접속 대기중\")) System.Environment.Exit(0);", System.IO.Path.GetTempPath()));
+                Assert.True(Ui.Ends("DVI_SEVER", "if (f.Controls.Find(\"text_Log\", true)[0].Text.Contains(\"PORT: 50017  접속 대기중\")) System.Environment.Exit(0);", Path.GetTempPath()));
             }
             finally
             {

@@ -1,6 +1,7 @@
 #pragma warning restore 1591
 
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using SDKNetLib;
 using SDKNetLib.Event;
@@ -369,8 +370,8 @@ namespace DVI_SEVER
 
         byte[] m_RecvBuf = new byte[1024];
         // 접속마다 따로 두는 수신 버퍼와 수신 위치: 두 접속의 바이트가 한 프레임에 섞이지 않게
-        System.Collections.Generic.Dictionary<object, byte[]> m_RecvBufs = new System.Collections.Generic.Dictionary<object, byte[]>();
-        System.Collections.Generic.Dictionary<object, short> m_Datacounts = new System.Collections.Generic.Dictionary<object, short>();
+        Dictionary<object, byte[]> m_RecvBufs = new Dictionary<object, byte[]>();
+        Dictionary<object, short> m_Datacounts = new Dictionary<object, short>();
 
 
         private void SEVER_OnClientReceive(object sender, AsyncSocketReceiveEventArgs e)

@@ -382,7 +382,7 @@ namespace ARCHERY_CLIENT
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
 
                     client.Send(_OPCODE.Select_Buzzer("1"));
-                    Buzzer_count = Convert.ToInt16(1);
+                    Buzzer_count = 1;
                     Buzzer_Timer.Change(0, 1000);
 
                 }
@@ -395,7 +395,7 @@ namespace ARCHERY_CLIENT
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                     client.Send(_OPCODE.Select_Buzzer("1"));
-                    Buzzer_count = Convert.ToInt16(1);
+                    Buzzer_count = 1;
                     Buzzer_Timer.Change(0, 1000);
                 }
             }
@@ -532,7 +532,7 @@ namespace ARCHERY_CLIENT
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
 
                     client.Send(_OPCODE.Select_Buzzer("1"));
-                    Buzzer_count = Convert.ToInt16(1);
+                    Buzzer_count = 1;
                     Buzzer_Timer.Change(0, 1000);
                 }
                 else
@@ -544,7 +544,7 @@ namespace ARCHERY_CLIENT
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                     client.Send(_OPCODE.Select_Buzzer("1"));
-                    Buzzer_count = Convert.ToInt16(1);
+                    Buzzer_count = 1;
                     Buzzer_Timer.Change(0, 1000);
                 }
             }
@@ -1878,7 +1878,7 @@ namespace ARCHERY_CLIENT
 
                 Data.PTSCLEAR = false;
                 client.Send(_OPCODE.Select_Buzzer("2"));
-                Buzzer_count = Convert.ToInt16(2);
+                Buzzer_count = 2;
                 Buzzer_Timer.Change(0, 1000);
                 Firast_gameTF = false;
 
@@ -1956,7 +1956,7 @@ namespace ARCHERY_CLIENT
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
 
                         client.Send(_OPCODE.Select_Buzzer("3"));
-                        Buzzer_count = Convert.ToInt16(3);
+                        Buzzer_count = 3;
                         Buzzer_Timer.Change(0, 1000);
                     }
                     if (Data.GAME_NAME == "단체전")
@@ -1970,7 +1970,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                         else
@@ -1980,7 +1980,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                     }
@@ -1995,7 +1995,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                         else
@@ -2005,7 +2005,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                     }
@@ -2019,7 +2019,7 @@ namespace ARCHERY_CLIENT
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                     client.Send(_OPCODE.Select_Buzzer("3"));
-                    Buzzer_count = Convert.ToInt16(3);
+                    Buzzer_count = 3;
                     Buzzer_Timer.Change(0, 1000);
                 }
             }
@@ -2140,7 +2140,7 @@ namespace ARCHERY_CLIENT
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
 
                         client.Send(_OPCODE.Select_Buzzer("3"));
-                        Buzzer_count = Convert.ToInt16(3);
+                        Buzzer_count = 3;
                         Buzzer_Timer.Change(0, 1000);
                     }
                     if (Data.GAME_NAME == "단체전")
@@ -2154,7 +2154,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                         else
@@ -2164,7 +2164,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                     }
@@ -2179,7 +2179,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                         else
@@ -2189,7 +2189,7 @@ namespace ARCHERY_CLIENT
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
 
                             client.Send(_OPCODE.Select_Buzzer("3"));
-                            Buzzer_count = Convert.ToInt16(3);
+                            Buzzer_count = 3;
                             Buzzer_Timer.Change(0, 1000);
                         }
                     }
@@ -2203,7 +2203,7 @@ namespace ARCHERY_CLIENT
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
                     client.Send(_OPCODE.Select_Buzzer("3"));
-                    Buzzer_count = Convert.ToInt16(3);
+                    Buzzer_count = 3;
                     Buzzer_Timer.Change(0, 1000);
                 }
             }

@@ -171,21 +171,21 @@ namespace DVI_SEVER
             byte[] data = new byte[15];
             if (value == "ON")
             {
-                data[0] = (byte)0x02;
-                data[1] = (byte)0x44;
-                data[2] = (byte)0x30;
-                data[3] = (byte)0x20;
-                data[4] = (byte)0x31;
-                data[5] = (byte)0x30;
-                data[6] = (byte)0xc1;
-                data[7] = (byte)0xb6;
-                data[8] = (byte)0xc1;
-                data[9] = (byte)0xd8;
-                data[10] = (byte)0x20;
-                data[11] = (byte)0x01;
-                data[12] = (byte)0x52;
-                data[13] = (byte)0x59;
-                data[14] = (byte)0x03;
+                data[0] = 0x02;
+                data[1] = 0x44;
+                data[2] = 0x30;
+                data[3] = 0x20;
+                data[4] = 0x31;
+                data[5] = 0x30;
+                data[6] = 0xc1;
+                data[7] = 0xb6;
+                data[8] = 0xc1;
+                data[9] = 0xd8;
+                data[10] = 0x20;
+                data[11] = 0x01;
+                data[12] = 0x52;
+                data[13] = 0x59;
+                data[14] = 0x03;
 
 
 
@@ -194,21 +194,21 @@ namespace DVI_SEVER
             if (value == "OFF")
             {
 
-                data[0] = (byte)0x02;
-                data[1] = (byte)0x44;
-                data[2] = (byte)0x30;
-                data[3] = (byte)0x20;
-                data[4] = (byte)0x31;
-                data[5] = (byte)0x30;
-                data[6] = (byte)0xc1;
-                data[7] = (byte)0xb6;
-                data[8] = (byte)0xc1;
-                data[9] = (byte)0xd8;
-                data[10] = (byte)0x20;
-                data[11] = (byte)0x01;
-                data[12] = (byte)0x52;
-                data[13] = (byte)0x4e;
-                data[14] = (byte)0x03;
+                data[0] = 0x02;
+                data[1] = 0x44;
+                data[2] = 0x30;
+                data[3] = 0x20;
+                data[4] = 0x31;
+                data[5] = 0x30;
+                data[6] = 0xc1;
+                data[7] = 0xb6;
+                data[8] = 0xc1;
+                data[9] = 0xd8;
+                data[10] = 0x20;
+                data[11] = 0x01;
+                data[12] = 0x52;
+                data[13] = 0x4e;
+                data[14] = 0x03;
 
             }
 

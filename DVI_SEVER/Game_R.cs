@@ -21,7 +21,7 @@ namespace DVI_SEVER
         public Label label_PTS;
         public Label label_TOT;
         public Label label_SCORE;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
 
         public Game_R()
         {
@@ -45,7 +45,7 @@ namespace DVI_SEVER
         public void OSet_Data_INVOKE()
         {
             if (this.InvokeRequired)
-                this.Invoke((Delegate)new Action(this.OSet_Data_INVOKE));
+                this.Invoke(new Action(this.OSet_Data_INVOKE));
             else
                 this.Set_Data();
         }
@@ -81,7 +81,7 @@ namespace DVI_SEVER
         public void Select_Shoot_INVOKE()
         {
             if (this.InvokeRequired)
-                this.Invoke((Delegate)new Action(this.Select_Shoot_INVOKE));
+                this.Invoke(new Action(this.Select_Shoot_INVOKE));
             else
                 this.Set_Shoot_off();
         }
@@ -99,7 +99,7 @@ namespace DVI_SEVER
         public void Score_Data_INVOKE()
         {
             if (this.InvokeRequired)
-                this.Invoke((Delegate)new Action(this.Score_Data_INVOKE));
+                this.Invoke(new Action(this.Score_Data_INVOKE));
             else
                 this.Set_Score();
         }
@@ -112,10 +112,7 @@ namespace DVI_SEVER
         {
             if (this.InvokeRequired)
             {
-                this.Invoke((Delegate)new Action<string>(this.Mode_Data_INVOKE), new object[1]
-                {
-                (object) data
-                });
+                this.Invoke(new Action<string>(this.Mode_Data_INVOKE), new object[] { data });
             }
             else
             {
@@ -221,14 +218,14 @@ namespace DVI_SEVER
             this.label_SCORE.TextAlign = ContentAlignment.MiddleLeft;
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.DarkRed;
-            this.Controls.Add((Control)this.label_SCORE_POINT);
-            this.Controls.Add((Control)this.label_Nationnal);
-            this.Controls.Add((Control)this.label_Name);
-            this.Controls.Add((Control)this.label_PTS_POINT);
-            this.Controls.Add((Control)this.label_TOT_POINT);
-            this.Controls.Add((Control)this.label_PTS);
-            this.Controls.Add((Control)this.label_TOT);
-            this.Controls.Add((Control)this.label_SCORE);
+            this.Controls.Add(this.label_SCORE_POINT);
+            this.Controls.Add(this.label_Nationnal);
+            this.Controls.Add(this.label_Name);
+            this.Controls.Add(this.label_PTS_POINT);
+            this.Controls.Add(this.label_TOT_POINT);
+            this.Controls.Add(this.label_PTS);
+            this.Controls.Add(this.label_TOT);
+            this.Controls.Add(this.label_SCORE);
             this.Name = nameof(Game_R);
             this.Size = new Size(286, 92);
             this.ResumeLayout(false);

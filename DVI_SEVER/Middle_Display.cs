@@ -34,7 +34,7 @@ namespace DVI_SEVER
         private Label label5;
         private Label label7;
         public bool m_bTransparent = false;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
 
         public Middle_Display()
         {
@@ -51,10 +51,10 @@ namespace DVI_SEVER
             this.TH = true;
             this._Random = new Random();
             this.thread_Run = new Thread(new ThreadStart(this.Run));
-            this.Arrow_image = (System.Drawing.Image)Resources.ARROW_2;
+            this.Arrow_image = Resources.ARROW_2;
             this.opacity_image = this.Arrow_image;
             // The centre comes from integer division, so a 51-pixel-wide image pivots at x 25.
-            this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF((float)(this.Arrow_image.Width / 2), (float)(this.Arrow_image.Height / 2)), Convert.ToSingle(0));
+            this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), 0);
             this.imageResults.Invalidate();
         }
 
@@ -67,7 +67,7 @@ namespace DVI_SEVER
         {
             if (this.InvokeRequired)
             {
-                this.Invoke((Delegate)new Action(this.Speed_Data_INVOKE));
+                this.Invoke(new Action(this.Speed_Data_INVOKE));
             }
             else
             {
@@ -85,7 +85,7 @@ namespace DVI_SEVER
         {
             if (this.InvokeRequired)
             {
-                this.Invoke((Delegate)new Action(this.Windms_Data_INVOKE));
+                this.Invoke(new Action(this.Windms_Data_INVOKE));
             }
             else
             {
@@ -103,7 +103,7 @@ namespace DVI_SEVER
         {
             if (this.InvokeRequired)
             {
-                this.Invoke((Delegate)new Action(this.Wind_Data_INVOKE));
+                this.Invoke(new Action(this.Wind_Data_INVOKE));
             }
             else
             {
@@ -115,9 +115,9 @@ namespace DVI_SEVER
                     this.num = Data.Wind;
                     this.Arrow_image.Dispose();
                     this.opacity_image.Dispose();
-                    this.Arrow_image = (System.Drawing.Image)Resources.ARROW;
+                    this.Arrow_image = Resources.ARROW;
                     this.opacity_image = this.Arrow_image;
-                    this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF((float)(this.Arrow_image.Width / 2), (float)(this.Arrow_image.Height / 2)), Convert.ToSingle(this.num));
+                    this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), this.num);
                     this.imageResults.Invalidate();
                 }
                 catch
@@ -135,9 +135,9 @@ namespace DVI_SEVER
             while (this.TH)
             {
                 this.num = Data.Wind;
-                this.Arrow_image = (System.Drawing.Image)Resources.ARROW;
+                this.Arrow_image = Resources.ARROW;
                 this.opacity_image = this.Arrow_image;
-                this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF((float)(this.Arrow_image.Width / 2), (float)(this.Arrow_image.Height / 2)), Convert.ToSingle(this.num));
+                this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), this.num);
                 this.imageResults.Invalidate();
                 Thread.Sleep(500);
             }
@@ -154,7 +154,7 @@ namespace DVI_SEVER
                 throw new ArgumentNullException(nameof(image));
             Bitmap bitmap1 = new Bitmap(image.Width, image.Height);
             bitmap1.SetResolution(image.HorizontalResolution, image.VerticalResolution);
-            Graphics graphics = Graphics.FromImage((System.Drawing.Image)bitmap1);
+            Graphics graphics = Graphics.FromImage(bitmap1);
             // Moving the origin to offset, rotating, and then moving back makes the rotation pivot
             // on offset instead of the top-left corner; with offset (25, 25), the point (25, 25)
             // stays where it is.
@@ -256,13 +256,13 @@ namespace DVI_SEVER
             this.label7.TextAlign = ContentAlignment.MiddleCenter;
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.Gray;
-            this.Controls.Add((Control)this.label7);
-            this.Controls.Add((Control)this.label5);
-            this.Controls.Add((Control)this.imageResults);
-            this.Controls.Add((Control)this.label_Wind_ms);
-            this.Controls.Add((Control)this.label_Speed);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.label1);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.imageResults);
+            this.Controls.Add(this.label_Wind_ms);
+            this.Controls.Add(this.label_Speed);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
             this.Name = nameof(Middle_Display);
             this.Size = new Size(190, 92);
             ((ISupportInitialize)this.imageResults).EndInit();

@@ -53,7 +53,7 @@ namespace DVI_SEVER
             float Speed = float.Parse(byte_to_string(ref data, 4, 16));
             Data.Wind_ms = string.Format("{0:f1}", Speed);
             
-            Text_Notyfi("WIND", (int)1);
+            Text_Notyfi("WIND", 1);
             Text_Notyfi("WINDMS", 1);            
         }
         /*
@@ -65,7 +65,7 @@ namespace DVI_SEVER
             float Data1 = float.Parse(byte_to_string(ref data, 5, 0));
             Data.Speed = string.Format("{0:f1}", Data1);
 
-            Text_Notyfi("SPEED", (int)1);
+            Text_Notyfi("SPEED", 1);
         }
        
        

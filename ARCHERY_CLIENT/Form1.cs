@@ -346,10 +346,7 @@ namespace ARCHERY_CLIENT
 
                     foreach (FileInfo files in fi)
                     {
-                        string Filename;
-
-                        Filename = files.Name;
-                        TreeNode subNode = new TreeNode(Filename);
+                        TreeNode subNode = new TreeNode(files.Name);
                         trv.Nodes[trv.Nodes.Count - 1].Nodes.Add(subNode);
                     }
                 }

@@ -390,7 +390,7 @@ namespace DVI_SEVER
 
                     if (m_RecvBuf[Datacount] == 0xD)
                     {
-                        _OPCODE.Receve_Data(m_RecvBuf, Datacount + 1); ;
+                        _OPCODE.Receve_Data(m_RecvBuf, Datacount + 1);
                         Datacount = 0;
                     }
                     else

@@ -50,8 +50,7 @@ namespace DVI_SEVER
             Data.Wind = (int)float.Parse(byte_to_string(ref data, 6, 7));
             // Reads four bytes from index 16 and formats them to one decimal, so "3.46" is stored
             // as "3.5".
-            float Speed = float.Parse(byte_to_string(ref data, 4, 16));
-            Data.Wind_ms = string.Format("{0:f1}", Speed);
+            Data.Wind_ms = string.Format("{0:f1}", float.Parse(byte_to_string(ref data, 4, 16)));
             
             Text_Notyfi("WIND", 1);
             Text_Notyfi("WINDMS", 1);            
@@ -62,8 +61,7 @@ namespace DVI_SEVER
         public void Receve_Speed(byte[] data, int data_size)
         {         
             // Reads five bytes from index 0, so "12.34" is stored as "12.3".
-            float Data1 = float.Parse(byte_to_string(ref data, 5, 0));
-            Data.Speed = string.Format("{0:f1}", Data1);
+            Data.Speed = string.Format("{0:f1}", float.Parse(byte_to_string(ref data, 5, 0)));
 
             Text_Notyfi("SPEED", 1);
         }
@@ -182,8 +180,7 @@ namespace DVI_SEVER
             // The arguments are length first, then start index. Encoding.Default is the system
             // ANSI code page on .NET Framework, and a range past the array end throws
             // ArgumentOutOfRangeException.
-            string strData = Encoding.Default.GetString(bytdata, start, len);
-            return strData;
+            return Encoding.Default.GetString(bytdata, start, len);
         }
     }
 }

@@ -811,15 +811,15 @@ namespace ARCHERY_CLIENT
 
         }
 
-        public void label_text_IVOKE(Label str, string text)
+        public void label_text_IVOKE(Label label, string text)
         {
             if (this.InvokeRequired)
             {
-                this.Invoke(new Action<Label, string>(label_text_IVOKE), new object[] { str, text });
+                this.Invoke(new Action<Label, string>(label_text_IVOKE), new object[] { label, text });
             }
             else
             {
-                str.Text = text;
+                label.Text = text;
             }
         }
 
@@ -2444,15 +2444,15 @@ namespace ARCHERY_CLIENT
 
         }
 
-        public void label_color_IVOKE(Label str, Color _color)
+        public void label_color_IVOKE(Label label, Color _color)
         {
             if (this.InvokeRequired)
             {
-                this.Invoke(new Action<Label, Color>(label_color_IVOKE), new object[] { str, _color });
+                this.Invoke(new Action<Label, Color>(label_color_IVOKE), new object[] { label, _color });
             }
             else
             {
-                str.ForeColor = _color;
+                label.ForeColor = _color;
             }
         }
 

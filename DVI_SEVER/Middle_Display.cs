@@ -24,7 +24,7 @@ namespace DVI_SEVER
         public System.Drawing.Image opacity_image;
         private Thread thread_Run;
         private Random _Random;
-        private int num = 0;
+        private int wind_angle = 0;
         private bool TH = false;
         private Label label1;
         private Label label2;
@@ -112,12 +112,12 @@ namespace DVI_SEVER
                     // The wind value is used as an angle in degrees, and GDI+ turns positive
                     // angles clockwise on screen, so 90 turns the arrow a quarter turn clockwise
                     // from how the resource is drawn.
-                    this.num = Data.Wind;
+                    this.wind_angle = Data.Wind;
                     this.Arrow_image.Dispose();
                     this.opacity_image.Dispose();
                     this.Arrow_image = Resources.ARROW;
                     this.opacity_image = this.Arrow_image;
-                    this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), this.num);
+                    this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), this.wind_angle);
                     this.imageResults.Invalidate();
                 }
                 catch
@@ -134,10 +134,10 @@ namespace DVI_SEVER
         {
             while (this.TH)
             {
-                this.num = Data.Wind;
+                this.wind_angle = Data.Wind;
                 this.Arrow_image = Resources.ARROW;
                 this.opacity_image = this.Arrow_image;
-                this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), this.num);
+                this.opacity_image = Middle_Display.RotateImage(this.Arrow_image, new PointF(this.Arrow_image.Width / 2, this.Arrow_image.Height / 2), this.wind_angle);
                 this.imageResults.Invalidate();
                 Thread.Sleep(500);
             }
@@ -152,9 +152,9 @@ namespace DVI_SEVER
         {
             if (image == null)
                 throw new ArgumentNullException(nameof(image));
-            Bitmap bitmap1 = new Bitmap(image.Width, image.Height);
-            bitmap1.SetResolution(image.HorizontalResolution, image.VerticalResolution);
-            Graphics graphics = Graphics.FromImage(bitmap1);
+            Bitmap bitmap = new Bitmap(image.Width, image.Height);
+            bitmap.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            Graphics graphics = Graphics.FromImage(bitmap);
             // Moving the origin to offset, rotating, and then moving back makes the rotation pivot
             // on offset instead of the top-left corner; with offset (25, 25), the point (25, 25)
             // stays where it is.
@@ -163,7 +163,7 @@ namespace DVI_SEVER
             graphics.TranslateTransform(-offset.X, -offset.Y);
             graphics.DrawImage(image, new PointF(0.0f, 0.0f));
             graphics.Dispose();
-            return bitmap1;
+            return bitmap;
         }
 
         private void imageResults_Paint(object sender, PaintEventArgs e)

@@ -374,7 +374,7 @@ namespace ARCHERY_CLIENT
                     label_text_IVOKE(label_D_display, "←");
                     timE_DISPLAY_LEFT.SET(Convert.ToInt16(numericUpDown_Game_Time.Value));
                     timE_DISPLAY_RIGHT.SET_Display(Convert.ToInt16(numericUpDown_Game_Time.Value));
-                    timE_DISPLAY_RIGHT.SET(1000);
+                    timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
 
@@ -485,7 +485,7 @@ namespace ARCHERY_CLIENT
                         else
                         {
                             timE_DISPLAY_RIGHT.Stop();
-                            timE_DISPLAY_RIGHT.SET(1000);
+                            timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         }
                     }
                     else
@@ -1030,9 +1030,9 @@ namespace ARCHERY_CLIENT
                         button_Start.Enabled = false;
                         label_End.Text = "경기종료";
                         timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_LEFT.SET(1000);
+                        timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
                         return;
                     }
                 }
@@ -1048,9 +1048,9 @@ namespace ARCHERY_CLIENT
                         button_Start.Enabled = false;
                         label_End.Text = "경기종료";
                         timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_LEFT.SET(1000);
+                        timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
                         return;
                     }
                 }
@@ -1102,9 +1102,9 @@ namespace ARCHERY_CLIENT
                         button_Start.Enabled = false;
                         label_End.Text = "경기종료";
                         timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_LEFT.SET(1000);
+                        timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
                         return;
                     }
                 }
@@ -1120,9 +1120,9 @@ namespace ARCHERY_CLIENT
                         button_Start.Enabled = false;
                         label_End.Text = "경기종료";
                         timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_LEFT.SET(1000);
+                        timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
                         return;
                     }
                 }
@@ -1172,9 +1172,9 @@ namespace ARCHERY_CLIENT
                         button_Start.Enabled = false;
                         label_End.Text = "경기종료";
                         timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_LEFT.SET(1000);
+                        timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
                         return;
                     }
                 }
@@ -1190,9 +1190,9 @@ namespace ARCHERY_CLIENT
                         button_Start.Enabled = false;
                         label_End.Text = "경기종료";
                         timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_RIGHT.SET(1000);
+                        timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                         timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
-                        timE_DISPLAY_LEFT.SET(1000);
+                        timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
                         return;
                     }
                 }
@@ -1777,14 +1777,14 @@ namespace ARCHERY_CLIENT
                 if (Data.LEFT_GAME_COUNT == 0)
                 {
                     timE_DISPLAY_LEFT.REDY(Convert.ToInt16(numericUpDown_Redy_Time.Value));
-                    timE_DISPLAY_RIGHT.REDY(1000);
+                    timE_DISPLAY_RIGHT.REDY(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
                 }
                 else
                 {
                     timE_DISPLAY_LEFT.REDY(Convert.ToInt16(numericUpDown_Game_Time.Value));
-                    timE_DISPLAY_RIGHT.REDY(1000);
+                    timE_DISPLAY_RIGHT.REDY(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Black);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Green);
                 }
@@ -1797,7 +1797,7 @@ namespace ARCHERY_CLIENT
                 if (Data.RIGHT_GAME_COUNT == 0)
                 {
                     timE_DISPLAY_RIGHT.REDY(Convert.ToInt16(numericUpDown_Redy_Time.Value));
-                    timE_DISPLAY_LEFT.REDY(1000);
+                    timE_DISPLAY_LEFT.REDY(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
 
@@ -1805,7 +1805,7 @@ namespace ARCHERY_CLIENT
                 else
                 {
                     timE_DISPLAY_RIGHT.REDY(Convert.ToInt16(numericUpDown_Game_Time.Value));
-                    timE_DISPLAY_LEFT.REDY(1000);
+                    timE_DISPLAY_LEFT.REDY(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Green);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Black);
 
@@ -1961,8 +1961,8 @@ namespace ARCHERY_CLIENT
                         if (Data.LEFT_ARROW_COUNT == Data.LEFT_GAME_COUNT)
                         {
                             All_Stop();
-                            timE_DISPLAY_LEFT.SET(1000);
-                            timE_DISPLAY_RIGHT.SET(1000);
+                            timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
+                            timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                             timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
@@ -1986,8 +1986,8 @@ namespace ARCHERY_CLIENT
                         if (Data.LEFT_ARROW_COUNT == Data.LEFT_GAME_COUNT)
                         {
                             All_Stop();
-                            timE_DISPLAY_LEFT.SET(1000);
-                            timE_DISPLAY_RIGHT.SET(1000);
+                            timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
+                            timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                             timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
@@ -2010,8 +2010,8 @@ namespace ARCHERY_CLIENT
                 else
                 {
                     timE_DISPLAY_LEFT.Stop();
-                    timE_DISPLAY_LEFT.SET(1000);
-                    timE_DISPLAY_RIGHT.SET(1000);
+                    timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
+                    timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
@@ -2145,8 +2145,8 @@ namespace ARCHERY_CLIENT
                         if (Data.RIGHT_ARROW_COUNT == Data.RIGHT_GAME_COUNT)
                         {
                             All_Stop();
-                            timE_DISPLAY_LEFT.SET(1000);
-                            timE_DISPLAY_RIGHT.SET(1000);
+                            timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
+                            timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                             timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
@@ -2170,8 +2170,8 @@ namespace ARCHERY_CLIENT
                         if (Data.RIGHT_ARROW_COUNT == Data.RIGHT_GAME_COUNT)
                         {
                             All_Stop();
-                            timE_DISPLAY_LEFT.SET(1000);
-                            timE_DISPLAY_RIGHT.SET(1000);
+                            timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
+                            timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                             timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                             timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 
@@ -2194,8 +2194,8 @@ namespace ARCHERY_CLIENT
                 else
                 {
                     All_Stop();
-                    timE_DISPLAY_LEFT.SET(1000);
-                    timE_DISPLAY_RIGHT.SET(1000);
+                    timE_DISPLAY_LEFT.SET(TIME_DISPLAY.PARK);
+                    timE_DISPLAY_RIGHT.SET(TIME_DISPLAY.PARK);
                     timE_DISPLAY_RIGHT.Back_color_Change(Color.Red);
                     timE_DISPLAY_LEFT.Back_color_Change(Color.Red);
 

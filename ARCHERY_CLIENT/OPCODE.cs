@@ -10,15 +10,15 @@ namespace ARCHERY_CLIENT
     class OPCODE
     {
         //정보 구분 SET OPCODE (서버와 같은 값)
-        public static byte OP_DATA_TIME = 0x70;                 //경기시간 OPCODE
-        public static byte OP_DATA_NAME_L = 0x71;               //선수명 OPCODE
-        public static byte OP_DATA_NAME_R = 0x72;               //선수명 OPCODE
-        public static byte OP_DATA_SCORE_L = 0x73;              //선수점수 OPCODE
-        public static byte OP_DATA_SCORE_R = 0x74;              //선수점수 OPCODE
-        public static byte OP_SELECT = 0x75;                    //선발전 OPOCDE
-        public static byte OP_BUZZER = 0x76;                    //득점 OPOCDE
-        public static byte OP_SHOOTOFF = 0x77;                  //결승전 OPOCDE
-        public static byte OP_MODE = 0x78;                      //운영모드 OPOCDE
+        public const byte OP_DATA_TIME = 0x70;                 //경기시간 OPCODE
+        public const byte OP_DATA_NAME_L = 0x71;               //선수명 OPCODE
+        public const byte OP_DATA_NAME_R = 0x72;               //선수명 OPCODE
+        public const byte OP_DATA_SCORE_L = 0x73;              //선수점수 OPCODE
+        public const byte OP_DATA_SCORE_R = 0x74;              //선수점수 OPCODE
+        public const byte OP_SELECT = 0x75;                    //선발전 OPOCDE
+        public const byte OP_BUZZER = 0x76;                    //득점 OPOCDE
+        public const byte OP_SHOOTOFF = 0x77;                  //결승전 OPOCDE
+        public const byte OP_MODE = 0x78;                      //운영모드 OPOCDE
 
         public byte[] Data_Send_TIME(string timeL, string timeR, string colorL, string colorR)
         {

@@ -2,9 +2,9 @@
  * The console's clock for one side. label_TOT shows the seconds left, and its BackColor is the
  * light: red (wait, ready time), green (shoot), black (off). A change of either raises
  * DATSENDvent("TIME"), on which Form1 sends the time frame. A count that reaches 0 raises
- * TIME_DISPLAYEvent: "NONE" after the ready time, "TIMEROVER" after game time. 1000 parks a clock:
- * it shows no number and does not count. Every public method may be called from another thread
- * and moves onto the UI thread first.
+ * TIME_DISPLAYEvent: "NONE" after the ready time, "TIMEROVER" after game time. PARK (1000) parks
+ * a clock: it shows no number and does not count. Every public method may be called from another
+ * thread and moves onto the UI thread first.
  */
 using System;
 using System.Drawing;
@@ -20,7 +20,7 @@ namespace ARCHERY_CLIENT
         public Label label_TOT;
         private Timer timer_Count;
 
-        private const int PARK = 1000;
+        public const int PARK = 1000;
         private int count = PARK;       // 남은 시간
         private bool redy_count;        // START 때 (Data.REDY_BOOL == "REDY") 시작한 준비시간
         private bool paused;

@@ -13,16 +13,16 @@ namespace DVI_SEVER
     class OPCODE
     {
         //정보 구분 SET OPCODE
-        public static byte OP_DATA_TIME = 0x70;                 //경기시간 OPCODE
-        public static byte OP_DATA_NAME_L = 0x71;               //선수명 OPCODE
-        public static byte OP_DATA_NAME_R = 0x72;               //선수명 OPCODE
-        public static byte OP_DATA_SCORE_L = 0x73;              //선수점수 OPCODE
-        public static byte OP_DATA_SCORE_R = 0x74;              //선수점수 OPCODE
-        public static byte OP_SELECT = 0x75;                    //선발전 OPOCDE
-        public static byte OP_BUZZER = 0x76;                    //득점 OPOCDE
-        public static byte OP_SHOOTOFF = 0x77;                  //결승전 OPOCDE
-        public static byte OP_MODE = 0x78;                      //운영모드 OPOCDE
-        public static byte OFFCONFOUND = 0x79;
+        public const byte OP_DATA_TIME = 0x70;                 //경기시간 OPCODE
+        public const byte OP_DATA_NAME_L = 0x71;               //선수명 OPCODE
+        public const byte OP_DATA_NAME_R = 0x72;               //선수명 OPCODE
+        public const byte OP_DATA_SCORE_L = 0x73;              //선수점수 OPCODE
+        public const byte OP_DATA_SCORE_R = 0x74;              //선수점수 OPCODE
+        public const byte OP_SELECT = 0x75;                    //선발전 OPOCDE
+        public const byte OP_BUZZER = 0x76;                    //득점 OPOCDE
+        public const byte OP_SHOOTOFF = 0x77;                  //결승전 OPOCDE
+        public const byte OP_MODE = 0x78;                      //운영모드 OPOCDE
+        public const byte OFFCONFOUND = 0x79;
 
         private int OP_CODE;
 
@@ -79,7 +79,7 @@ namespace DVI_SEVER
 
             switch (OP_CODE)
             {                
-                case 0x70:
+                case OP_DATA_TIME:
                     
                     // Each field is len bytes from start. Left time is bytes 2-4 and right time is
                     // bytes 5-7, then come two 20-byte colour fields at 8-27 and 28-47. This frame
@@ -94,7 +94,7 @@ namespace DVI_SEVER
                     
                     Text_Notyfi("OP_DATA_TIME", 0);
                     break;
-                case 0x71:                
+                case OP_DATA_NAME_L:                
                     // The name is bytes 2-13 and the nation is bytes 14-25, and padding spaces are
                     // trimmed before storing.
                     Data.NAME_L = byte_to_string(ref data, 12, 2);      // 왼쪽 선수 이름
@@ -104,7 +104,7 @@ namespace DVI_SEVER
                     Text_Notyfi("OP_DATA_NAME_L", 0);
 
                     break;
-                case 0x72:
+                case OP_DATA_NAME_R:
                   
                     Data.NAME_R = byte_to_string(ref data, 12, 2);      // 오른쪽 선수 이름
                     Data.NATION_R = byte_to_string(ref data, 12, 14);   // 오른쪽 선수 nation
@@ -113,7 +113,7 @@ namespace DVI_SEVER
 
                     Text_Notyfi("OP_DATA_NAME_R", 0);
                     break;
-                case 0x73:                    
+                case OP_DATA_SCORE_L:                    
 
                     // The score is bytes 2-31, then two 4-byte fields follow at 32-35 and 36-39,
                     // so a score frame must be at least 40 bytes long.
@@ -128,7 +128,7 @@ namespace DVI_SEVER
                     Text_Notyfi("OP_DATA_SCORE_L", 0);
 
                     break;
-                case 0x74:                    
+                case OP_DATA_SCORE_R:                    
 
                     // Uses the same layout as the left score frame, written to the right-side
                     // fields.
@@ -141,7 +141,7 @@ namespace DVI_SEVER
 
                     Text_Notyfi("OP_DATA_SCORE_R", 0);
                     break;
-                case 0x75:
+                case OP_SELECT:
                     // Reads ten bytes from index 2 and trims them.
                     Data.SELECT = byte_to_string(ref data, 10, 2);
                     Data.SELECT = Data.SELECT.Trim();                   // 공백 제거
@@ -149,7 +149,7 @@ namespace DVI_SEVER
                     Text_Notyfi("OP_SELECT",0);
 
                     break;
-                case 0x76:
+                case OP_BUZZER:
                     // Buzzer, shoot-off and mode frames share one layout: three bytes from index
                     // 2, trimmed.
                     Data.BUZZER_COUNT = byte_to_string(ref data, 3, 2);
@@ -157,13 +157,13 @@ namespace DVI_SEVER
                     
                     Text_Notyfi("OP_BUZZER",0);
                     break;
-                case 0x77:
+                case OP_SHOOTOFF:
                     Data.SHOOTOFF = byte_to_string(ref data, 3, 2);
                     Data.SHOOTOFF = Data.SHOOTOFF.Trim();               // 공백 제거
                     
                     Text_Notyfi("OP_SHOOTOFF", 0);
                     break;
-                case 0x78:                   
+                case OP_MODE:                   
                     Data.OP_MODE = byte_to_string(ref data, 3, 2);
                     Data.OP_MODE = Data.OP_MODE.Trim();                 // 공백 제거
                     

@@ -368,7 +368,7 @@ namespace DVI_SEVER
         {
         }
 
-        byte[] m_RecvBuf = new byte[1024];
+        byte[] m_RecvBuf;
         // 접속마다 따로 두는 수신 버퍼와 수신 위치: 두 접속의 바이트가 한 프레임에 섞이지 않게
         Dictionary<object, byte[]> m_RecvBufs = new Dictionary<object, byte[]>();
         Dictionary<object, short> m_Datacounts = new Dictionary<object, short>();
